@@ -75,7 +75,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Audio", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.Audio;
+                return ocx.Audio;
             }
             set
             {
@@ -95,7 +95,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("DisplayStrategy", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.DisplayStrategy;
+                return ocx.DisplayStrategy;
             }
             set
             {
@@ -115,7 +115,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Proxy", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.Proxy;
+                return ocx.Proxy;
             }
             set
             {
@@ -135,7 +135,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("ProxyPort", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.ProxyPort;
+                return ocx.ProxyPort;
             }
             set
             {
@@ -155,7 +155,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Username", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.Username;
+                return ocx.Username;
             }
             set
             {
@@ -175,7 +175,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Password", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.Password;
+                return ocx.Password;
             }
             set
             {
@@ -195,7 +195,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("ScaleImage", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.ScaleImage;
+                return ocx.ScaleImage;
             }
             set
             {
@@ -216,7 +216,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Port", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.Port;
+                return ocx.Port;
             }
             set
             {
@@ -237,7 +237,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Framerate", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.Framerate;
+                return ocx.Framerate;
             }
             set
             {
@@ -258,7 +258,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("IP", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.IP;
+                return ocx.IP;
             }
             set
             {
@@ -279,7 +279,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("AccessLevel", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.AccessLevel;
+                return ocx.AccessLevel;
             }
             set
             {
@@ -299,7 +299,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("EnableClickInterface", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.EnableClickInterface;
+                return ocx.EnableClickInterface;
             }
             set
             {
@@ -320,7 +320,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("EnablePopupmenu", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.EnablePopupmenu;
+                return ocx.EnablePopupmenu;
             }
             set
             {
@@ -341,7 +341,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Incoming", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.Incoming;
+                return ocx.Incoming;
             }
             set
             {
@@ -362,7 +362,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("EnableDraw", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (short)ocx.EnableDraw;
+                return ocx.EnableDraw;
             }
             set
             {
@@ -383,7 +383,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.Language;
+                return ocx.Language;
             }
             set
             {
@@ -404,7 +404,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("UseMMTimer", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.UseMMTimer;
+                return ocx.UseMMTimer;
             }
             set
             {
@@ -424,7 +424,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Player", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.Player;
+                return ocx.Player;
             }
             set
             {
@@ -444,7 +444,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("DebWheel", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.DebWheel;
+                return ocx.DebWheel;
             }
             set
             {
@@ -465,7 +465,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("CGISource", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.CGISource;
+                return ocx.CGISource;
             }
             set
             {
@@ -486,7 +486,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("URLPath", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.URLPath;
+                return ocx.URLPath;
             }
             set
             {
@@ -507,7 +507,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("NoTimerDraw", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.NoTimerDraw;
+                return ocx.NoTimerDraw;
             }
             set
             {
@@ -527,7 +527,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("AudioToCam", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (short)ocx.AudioToCam;
+                return ocx.AudioToCam;
             }
             set
             {
@@ -548,7 +548,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("AudioFullduplex", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.AudioFullduplex;
+                return ocx.AudioFullduplex;
             }
             set
             {
@@ -569,7 +569,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Live", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.Live;
+                return ocx.Live;
             }
             set
             {
@@ -590,7 +590,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("GoodRender", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (short)ocx.GoodRender;
+                return ocx.GoodRender;
             }
             set
             {
@@ -611,7 +611,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("UnLockCode", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.UnLockCode;
+                return ocx.UnLockCode;
             }
             set
             {
@@ -632,7 +632,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("FireEventOnFinishedFrame", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.FireEventOnFinishedFrame;
+                return ocx.FireEventOnFinishedFrame;
             }
             set
             {
@@ -652,7 +652,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("maxdelay", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.maxdelay;
+                return ocx.maxdelay;
             }
             set
             {
@@ -673,7 +673,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("SSL", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.SSL;
+                return ocx.SSL;
             }
             set
             {
@@ -694,7 +694,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("DisableWheelZoom", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.DisableWheelZoom;
+                return ocx.DisableWheelZoom;
             }
             set
             {
@@ -715,7 +715,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("LoginPrompt", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.LoginPrompt;
+                return ocx.LoginPrompt;
             }
             set
             {
@@ -736,7 +736,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("EventHead", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.EventHead;
+                return ocx.EventHead;
             }
             set
             {
@@ -756,7 +756,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("EventTail", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.EventTail;
+                return ocx.EventTail;
             }
             set
             {
@@ -777,7 +777,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("EventNo", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.EventNo;
+                return ocx.EventNo;
             }
             set
             {
@@ -798,7 +798,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("Position", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.Position;
+                return ocx.Position;
             }
             set
             {
@@ -819,7 +819,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("ClipCount", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.ClipCount;
+                return ocx.ClipCount;
             }
             set
             {
@@ -840,7 +840,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("StoryAnte", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.StoryAnte;
+                return ocx.StoryAnte;
             }
             set
             {
@@ -861,7 +861,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("StoryPost", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.StoryPost;
+                return ocx.StoryPost;
             }
             set
             {
@@ -882,7 +882,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("StoreMode", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.StoreMode;
+                return ocx.StoreMode;
             }
             set
             {
@@ -903,7 +903,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("StoryMode", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.StoryMode;
+                return ocx.StoryMode;
             }
             set
             {
@@ -924,7 +924,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("DecodeHoldTimeout", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.DecodeHoldTimeout;
+                return ocx.DecodeHoldTimeout;
             }
             set
             {
@@ -944,7 +944,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("ConnectionTimeout", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (int)ocx.ConnectionTimeout;
+                return ocx.ConnectionTimeout;
             }
             set
             {
@@ -965,7 +965,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("HttpClip", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.HttpClip;
+                return ocx.HttpClip;
             }
             set
             {
@@ -986,7 +986,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("PlayClipInLoop", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.PlayClipInLoop;
+                return ocx.PlayClipInLoop;
             }
             set
             {
@@ -1007,7 +1007,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("ChangeCursorToMicro", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.ChangeCursorToMicro;
+                return ocx.ChangeCursorToMicro;
             }
             set
             {
@@ -1028,7 +1028,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("FireEventsOnMouseClicks", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (bool)ocx.FireEventsOnMouseClicks;
+                return ocx.FireEventsOnMouseClicks;
             }
             set
             {
@@ -1049,7 +1049,7 @@ namespace AxMXPEG_ACTIVEXLib
                 if (this.ocx == null)
                     throw new AxHost.InvalidActiveXStateException("DMANo", AxHost.ActiveXInvokeKind.PropertyGet);
 
-                return (string)ocx.DMANo;
+                return ocx.DMANo;
             }
             set
             {
