@@ -1246,261 +1246,203 @@ namespace AxMXPEG_ACTIVEXLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ResX", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short s = (short)ocx.ResX();
-
-            return s;
+            return ocx.ResX();
         }
 
         public virtual short ResY()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ResY", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short s = (short)ocx.ResY();
-
-            return s;
+            return ocx.ResY();
         }
 
         public virtual int PushStreamPart(int hInData, int inDataLen, ref int phOutData, ref int pOutDataLen, ref int pOutResX, ref int pOutResY)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PushStreamPart", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.PushStreamPart(hInData, inDataLen, ref phOutData, ref pOutDataLen, ref pOutResX, ref pOutResY);
-
-            return i;
+            return ocx.PushStreamPart(hInData, inDataLen, ref phOutData, ref pOutDataLen, ref pOutResX, ref pOutResY);
         }
 
         public virtual int PushStreamPartOnlyPush(int hInData, int inDataLen, ref int pOutResX, ref int pOutResY)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PushStreamPartOnlyPush", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.PushStreamPartOnlyPush(hInData, inDataLen, ref pOutResX, ref pOutResY);
-
-            return i;
+            return ocx.PushStreamPartOnlyPush(hInData, inDataLen, ref pOutResX, ref pOutResY);
         }
 
         public virtual int Draw()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Draw", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.Draw();
-
-            return i;
+            return ocx.Draw();
         }
 
         public virtual int GetStatus()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetStatus();
-
-            return i;
+            return ocx.GetStatus();
         }
 
         public virtual int navGotoNext()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navGotoNext", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navGotoNext();
-
-            return i;
+            return ocx.navGotoNext();
         }
 
         public virtual int navGotoPrev()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navGotoPrev", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navGotoPrev();
-
-            return i;
+            return ocx.navGotoPrev();
         }
 
         public virtual int navGotoBegin()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navGotoBegin", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navGotoBegin();
-
-            return i;
+            return ocx.navGotoBegin();
         }
 
         public virtual int navGotoEnd()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navGotoEnd", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navGotoEnd();
-
-            return i;
+            return ocx.navGotoEnd();
         }
 
         public virtual int navPlay()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navPlay();
-
-            return i;
+            return ocx.navPlay();
         }
 
         public virtual int navStop()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navStop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navStop();
-
-            return i;
+            return ocx.navStop();
         }
 
         public virtual int navPlayRev()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navPlayRev", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navPlayRev();
-
-            return i;
+            return ocx.navPlayRev();
         }
 
         public virtual int navPlayFF()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navPlayFF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navPlayFF();
-
-            return i;
+            return ocx.navPlayFF();
         }
 
         public virtual int navPlayREW()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navPlayREW", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navPlayREW();
-
-            return i;
+            return ocx.navPlayREW();
         }
 
         public virtual int navGotoEventNo(int @event, int story)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("navGotoEventNo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.navGotoEventNo(@event, story);
-
-            return i;
+            return ocx.navGotoEventNo(@event, story);
         }
 
         public virtual int GetAktBitMap(ref int phOutData, ref int pOutDataLen, ref int pOutResX, ref int pOutResY)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAktBitMap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetAktBitMap(ref phOutData, ref pOutDataLen, ref pOutResX, ref pOutResY);
-
-            return i;
+            return ocx.GetAktBitMap(ref phOutData, ref pOutDataLen, ref pOutResX, ref pOutResY);
         }
 
         public virtual int GetCurrentTimeSec()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetCurrentTimeSec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetCurrentTimeSec();
-
-            return i;
+            return ocx.GetCurrentTimeSec();
         }
 
         public virtual int GetCurrentTimeMircoSec()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetCurrentTimeMircoSec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetCurrentTimeMircoSec();
-
-            return i;
+            return ocx.GetCurrentTimeMircoSec();
         }
 
         public virtual int GetFirstTimeSec()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFirstTimeSec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetFirstTimeSec();
-
-            return i;
+            return ocx.GetFirstTimeSec();
         }
 
         public virtual int GetFirstTimeMircoSec()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFirstTimeMircoSec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetFirstTimeMircoSec();
-
-            return i;
+            return ocx.GetFirstTimeMircoSec();
         }
 
         public virtual int GetLastTimeSec()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetLastTimeSec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetLastTimeSec();
-
-            return i;
+            return ocx.GetLastTimeSec();
         }
 
         public virtual int GetLastTimeMircoSec()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetLastTimeMircoSec", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetLastTimeMircoSec();
-
-            return i;
+            return ocx.GetLastTimeMircoSec();
         }
 
         public virtual int GetFrameCount()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFrameCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetFrameCount();
-
-            return i;
+            return ocx.GetFrameCount();
         }
 
         public virtual int GetCurrentFrameNr()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetCurrentFrameNr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int i = (int)ocx.GetCurrentFrameNr();
-
-            return i;
+            return ocx.GetCurrentFrameNr();
         }
 
         public virtual bool GotoFrameNo(int frameNo)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GotoFrameNo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool b = (bool)ocx.GotoFrameNo(frameNo);
-
-            return b;
+            return ocx.GotoFrameNo(frameNo);
         }
 
         public virtual bool GotoTime(int sec, int microSec)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GotoTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool b = (bool)ocx.GotoTime(sec, microSec);
-
-            return b;
+            return ocx.GotoTime(sec, microSec);
         }
 
         public virtual bool GotoTimeStr(string time)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GotoTimeStr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool b = (bool)ocx.GotoTimeStr(time);
-
-            return b;
+            return ocx.GotoTimeStr(time);
         }
 
         public virtual short IsSoundInLiveStream()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsSoundInLiveStream", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short s = (short)ocx.IsSoundInLiveStream();
-
-            return s;
+            return ocx.IsSoundInLiveStream();
         }
 
         public virtual void AboutBox()
