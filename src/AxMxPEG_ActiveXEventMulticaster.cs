@@ -14,80 +14,67 @@ namespace AxMXPEG_ACTIVEXLib
 
         public virtual void ResChanged(short resX, short resY)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_ResChangedEvent resChangedEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_ResChangedEvent(resX, resY);
-            this.parent.RaiseOnResChanged(this.parent, resChangedEvent);
+            this.parent.RaiseOnResChanged(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_ResChangedEvent(resX, resY));
         }
 
         public virtual void FinishedFrame(int frameNr)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_FinishedFrameEvent finishedFrameEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_FinishedFrameEvent(frameNr);
-            this.parent.RaiseOnFinishedFrame(this.parent, finishedFrameEvent);
+            this.parent.RaiseOnFinishedFrame(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_FinishedFrameEvent(frameNr));
         }
 
         public virtual void Connected()
         {
-            System.EventArgs connectedEvent = new System.EventArgs();
-            this.parent.RaiseOnConnected(this.parent, connectedEvent);
+            this.parent.RaiseOnConnected(this.parent, new System.EventArgs());
         }
 
         public virtual void ConnectionLost()
         {
-            System.EventArgs connectionLostEvent = new System.EventArgs();
-            this.parent.RaiseOnConnectionLost(this.parent, connectionLostEvent);
+            this.parent.RaiseOnConnectionLost(this.parent, new System.EventArgs());
         }
 
         public virtual void Cliploaded(int frameCount)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_CliploadedEvent cliploadedEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_CliploadedEvent(frameCount);
-            this.parent.RaiseOnCliploaded(this.parent, cliploadedEvent);
+            this.parent.RaiseOnCliploaded(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_CliploadedEvent(frameCount));
         }
 
         public virtual void ClipBorderReached(int frameNr)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_ClipBorderReachedEvent clipBorderReachedEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_ClipBorderReachedEvent(frameNr);
-            this.parent.RaiseOnClipBorderReached(this.parent, clipBorderReachedEvent);
+            this.parent.RaiseOnClipBorderReached(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_ClipBorderReachedEvent(frameNr));
         }
 
         public virtual void FocusLost()
         {
-            System.EventArgs focusLostEvent = new System.EventArgs();
-            this.parent.RaiseOnFocusLost(this.parent, focusLostEvent);
+            this.parent.RaiseOnFocusLost(this.parent, new System.EventArgs());
         }
 
         public virtual void AudioStatusChanged(int status)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_AudioStatusChangedEvent audioStatusChangedEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_AudioStatusChangedEvent(status);
-            this.parent.RaiseOnAudioStatusChanged(this.parent, audioStatusChangedEvent);
+            this.parent.RaiseOnAudioStatusChanged(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_AudioStatusChangedEvent(status));
         }
 
         public virtual void AudioStatusContextChanged(int context)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_AudioStatusContextChangedEvent audioStatusContextChangedEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_AudioStatusContextChangedEvent(context);
-            this.parent.RaiseOnAudioStatusContextChanged(this.parent, audioStatusContextChangedEvent);
+            this.parent.RaiseOnAudioStatusContextChanged(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_AudioStatusContextChangedEvent(context));
         }
 
         public virtual void MouseBtnLDown(int x, int y)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnLDownEvent mouseBtnLDownEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnLDownEvent(x, y);
-            this.parent.RaiseOnMouseBtnLDown(this.parent, mouseBtnLDownEvent);
+            this.parent.RaiseOnMouseBtnLDown(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnLDownEvent(x, y));
         }
 
         public virtual void MouseBtnRDown(int x, int y)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnRDownEvent mouseBtnRDownEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnRDownEvent(x, y);
-            this.parent.RaiseOnMouseBtnRDown(this.parent, mouseBtnRDownEvent);
+            this.parent.RaiseOnMouseBtnRDown(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnRDownEvent(x, y));
         }
 
         public virtual void MouseBtnMDown(int x, int y)
         {
-            MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnMDownEvent mouseBtnMDownEvent = new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnMDownEvent(x, y);
-            this.parent.RaiseOnMouseBtnMDown(this.parent, mouseBtnMDownEvent);
+            this.parent.RaiseOnMouseBtnMDown(this.parent, new MXPEG_ACTIVEXLib._DMxPEG_ActiveXEvents_MouseBtnMDownEvent(x, y));
         }
 
         public virtual void CameraEvent()
         {
-            System.EventArgs cameraEventEvent = new System.EventArgs();
-            this.parent.RaiseOnCameraEvent(this.parent, cameraEventEvent);
+            this.parent.RaiseOnCameraEvent(this.parent, new System.EventArgs());
         }
     }
 }
